@@ -10,6 +10,7 @@ public class WaitSeconds : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		time = 3;
+		StartCoroutine (wait ());
 	}
 	
 	// Update is called once per frame
